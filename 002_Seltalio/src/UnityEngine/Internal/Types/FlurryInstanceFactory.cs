@@ -1,0 +1,16 @@
+using System;
+using Seltalio.Plugins.FlurryAnalyticsWP8.Internal;
+
+namespace UnityEngine.Internal.Types
+{
+	public sealed class FlurryInstanceFactory : UnityNativeTypeBase
+	{
+		/// <summary>
+		/// Each call returns a new instance, never the shared Flurry.instance.
+		/// </summary>
+		public override object CreateInstance ()
+		{
+			return new Flurry(UIntPtr.Zero);
+		}
+	}
+}

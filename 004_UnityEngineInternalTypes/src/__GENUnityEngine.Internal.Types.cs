@@ -1,0 +1,154 @@
+namespace UnityEngine.Internal.Types {
+    
+    
+    public sealed class BitStringFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public BitStringFactory() {
+        }
+        
+        /// <summary>
+        /// Every call builds a new object; nothing is cached between calls.
+        /// </summary>
+        public override object CreateInstance() {
+            return new global::BitString(((nuint)(0)));
+        }
+    }
+
+    public sealed class BitmapDataFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::BitmapData(((nuint)(0)));
+        }
+    }
+
+    public sealed class ByteArrayFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public ByteArrayFactory() {
+        }
+        
+        public override object CreateInstance() {
+            return new global::ByteArray(((nuint)(0)));
+        }
+    }
+
+    public sealed class GCMPluginFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::GCMPlugin(((nuint)(0)));
+        }
+    }
+
+    public sealed class JPGEncoderFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::JPGEncoder(((nuint)(0)));
+        }
+    }
+
+    public sealed class AdColonyAndroidFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyAndroid(((nuint)(0)));
+        }
+    }
+
+    public sealed class AdColonyIOSFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyIOS(((nuint)(0)));
+        }
+    }
+
+    public sealed class AdColonySimulatedFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonySimulated(((nuint)(0)));
+        }
+    }
+
+    /// <summary>
+    /// These are static bridge entry points. Each one resolves the target and its arguments from GC
+    /// handles and forwards the call.
+    /// </summary>
+    public sealed class AdColonyBridgeInvokers : UnityEngine.Internal.ObjectFactoryBase {
+        
+        /// <summary>
+        /// instance is a GC handle to an object implementing IAdColonyPlatformBridge, and args[0]
+        /// is a GC handle to the delegate. A handle to any other type makes the cast throw. Methods
+        /// with no result return -1.
+        /// </summary>
+        public static unsafe long SubscribeAdAttemptFinished(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onAdAttemptFinished += ((global::Seltalio.Plugins.AdColony.Internal.AdColonyAdAttemptFinishEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+        
+        public static unsafe long SubscribeAdStarted(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onAdStarted += ((global::Seltalio.Plugins.AdColony.Internal.AdColonyAdStartEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+        
+        public static unsafe long SubscribeV4VCReward(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onV4VCReward += ((global::Seltalio.Plugins.AdColony.Internal.AdColonyV4VCRewardEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+        
+        /// <summary>
+        /// args[0] is a pointer to a UTF-16 string and args[1] is a GC handle to a pinned string
+        /// array. The slot order must match Configure's parameter order.
+        /// </summary>
+        public static unsafe long ConfigureBridge(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).Configure(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args))), ((string[])(WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((long*)(args + 1))))));
+            return -1;
+        }
+        
+        /// <summary>
+        /// This returns a GC handle to the boxed bool, not the bool itself, so the caller has to
+        /// resolve the handle to read the answer.
+        /// </summary>
+        public static unsafe long QueryVirtualCurrencyRewardAvailable(long instance, long* args) {
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((object)(((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).IsVirtualCurrencyRewardAvailable(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args)))))));
+        }
+        
+        /// <summary>
+        /// args[0] points to a UTF-16 zone string, and args[1] and args[2] are slots read as single
+        /// signed bytes, so any nonzero byte means true. The order of the two flags follows the
+        /// order of PlayVideoAdForZoneWithPopups' parameters.
+        /// </summary>
+        public static unsafe long PlayVideoAdWithPopups(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).PlayVideoAdForZoneWithPopups(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args))), (0 != *((sbyte*)(args + 1))), (0 != *((sbyte*)(args + 2))));
+            return -1;
+        }
+        
+        /// <summary>
+        /// To detach, pass a handle to a delegate equal to the one that was subscribed.
+        /// </summary>
+        public static unsafe long UnsubscribeAdAttemptFinished(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onAdAttemptFinished -= ((global::Seltalio.Plugins.AdColony.Internal.AdColonyAdAttemptFinishEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+        
+        public static unsafe long UnsubscribeAdStarted(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onAdStarted -= ((global::Seltalio.Plugins.AdColony.Internal.AdColonyAdStartEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+        
+        public static unsafe long UnsubscribeV4VCReward(long instance, long* args) {
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).onV4VCReward -= ((global::Seltalio.Plugins.AdColony.Internal.AdColonyV4VCRewardEvent)(WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+            return -1;
+        }
+    }
+
+    public sealed class ChartboostAndroidFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostAndroid(((nuint)(0)));
+        }
+    }
+
+    public sealed class ChartboostIOSFactory : UnityEngine.Internal.ObjectFactoryBase {
+        
+        public override object CreateInstance() {
+            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostIOS(((nuint)(0)));
+        }
+    }
+}

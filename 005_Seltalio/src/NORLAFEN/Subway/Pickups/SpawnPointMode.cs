@@ -1,0 +1,11 @@
+namespace NORLAFEN.Subway.Pickups
+{
+	/// <summary>
+	/// Normal is 0.
+	/// </summary>
+	public enum SpawnPointMode
+	{
+		Normal,
+		WillForcePickupType
+	}
+}

@@ -1,0 +1,7 @@
+namespace Seltalio.Monetization.Inmobi.Internal
+{
+	/// <summary>
+	/// key is the value that was passed to CacheAd or ShowAd.
+	/// </summary>
+	public delegate void InmobiCallback(string key);
+}

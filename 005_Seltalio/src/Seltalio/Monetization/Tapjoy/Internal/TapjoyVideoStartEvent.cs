@@ -1,0 +1,7 @@
+namespace Seltalio.Monetization.Tapjoy.Internal
+{
+	/// <summary>
+	/// Carries no data.
+	/// </summary>
+	public delegate void TapjoyVideoStartEvent();
+}

@@ -1,0 +1,7 @@
+namespace Seltalio.Monetization.Tapjoy.Internal
+{
+	/// <summary>
+	/// viewType is passed as a string.
+	/// </summary>
+	public delegate void TapjoyViewDidDisappearEvent(string viewType);
+}

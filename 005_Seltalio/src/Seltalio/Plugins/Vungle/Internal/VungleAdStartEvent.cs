@@ -1,0 +1,7 @@
+namespace Seltalio.Plugins.Vungle.Internal
+{
+	/// <summary>
+	/// Carries no data.
+	/// </summary>
+	public delegate void VungleAdStartEvent();
+}

@@ -1,0 +1,7 @@
+namespace Seltalio.Plugins.Vungle.Internal
+{
+	/// <summary>
+	/// result is passed as a string.
+	/// </summary>
+	public delegate void VungleAdUnavailableEvent(string result);
+}
