@@ -9,7 +9,7 @@ namespace SubwaySurf
         public override Uri MapUri(Uri uri)
         {
 			// Required for Facebook plugin postback to work
-			FacebookPlugin.MapUri(uri);
+			FacebookGateway.MapUri(uri);
 
             // The incoming URI is ignored here, so every navigation lands on MainPage regardless
             // of its target.

@@ -1,6 +1,6 @@
 using FlurryWP8SDK;
 using FlurryWP8SDK.Models;
-using Seltalio.Plugins.Utility.Dispatcher;
+using static Seltalio.Plugins.Utility.Dispatcher;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

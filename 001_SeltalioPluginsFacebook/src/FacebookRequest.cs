@@ -1,0 +1,7 @@
+namespace Seltalio.Plugins.Facebook
+{
+	public enum FacebookRequest
+	{
+		Login
+	}
+}

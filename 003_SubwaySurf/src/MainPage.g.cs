@@ -1,0 +1,28 @@
+using System.Windows.Controls;
+
+namespace SubwaySurf
+{
+    // The half of MainPage that MainPage.xaml gives on the phone: the drawing surface that the
+    // engine draws on, and the page's Back key and orientation handlers.
+    public partial class MainPage
+    {
+        internal DrawingSurfaceBackgroundGrid DrawingSurfaceBackground;
+        private bool _contentLoaded;
+
+        public void InitializeComponent()
+        {
+            if (_contentLoaded)
+            {
+                return;
+            }
+            _contentLoaded = true;
+
+            DrawingSurfaceBackground = new DrawingSurfaceBackgroundGrid();
+            DrawingSurfaceBackground.Loaded += DrawingSurfaceBackground_Loaded;
+            Content = DrawingSurfaceBackground;
+
+            BackKeyPress += PhoneApplicationPage_BackKeyPress;
+            OrientationChanged += PhoneApplicationPage_OrientationChanged;
+        }
+    }
+}

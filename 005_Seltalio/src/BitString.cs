@@ -1,0 +1,8 @@
+using System;
+
+public class BitString
+{
+	protected internal BitString(UIntPtr dummy)
+	{
+	}
+}

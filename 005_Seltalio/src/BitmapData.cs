@@ -1,0 +1,8 @@
+using System;
+
+public class BitmapData
+{
+	protected internal BitmapData(UIntPtr dummy)
+	{
+	}
+}

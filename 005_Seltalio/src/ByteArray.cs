@@ -1,0 +1,8 @@
+using System;
+
+public class ByteArray
+{
+	protected internal ByteArray(UIntPtr dummy)
+	{
+	}
+}

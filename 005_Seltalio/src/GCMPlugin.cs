@@ -1,0 +1,8 @@
+using System;
+
+public class GCMPlugin
+{
+	protected internal GCMPlugin(UIntPtr dummy)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public class JPGEncoder
+{
+	protected internal JPGEncoder(UIntPtr dummy)
+	{
+	}
+}

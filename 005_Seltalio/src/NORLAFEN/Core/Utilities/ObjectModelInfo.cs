@@ -1,0 +1,6 @@
+namespace NORLAFEN.Core.Utilities
+{
+	public struct ObjectModelInfo
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace NORLAFEN.Subway.Level.Placeholders
+{
+	public struct PrefabSpawnInfo
+	{
+	}
+}

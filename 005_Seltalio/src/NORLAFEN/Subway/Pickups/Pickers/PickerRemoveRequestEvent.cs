@@ -1,0 +1,6 @@
+namespace NORLAFEN.Subway.Pickups.Pickers
+{
+	public class PickerRemoveRequestEvent
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace NORLAFEN.Subway.Pickups
+{
+	public class PickupManager2
+	{
+	}
+}

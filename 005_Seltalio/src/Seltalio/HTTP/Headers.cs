@@ -1,0 +1,6 @@
+namespace Seltalio.HTTP
+{
+	public class Headers
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Seltalio.Monetization.Offerwall
+{
+	public class OffersResponseData
+	{
+	}
+}

@@ -1,0 +1,4 @@
+namespace Seltalio.Plugins.AdColony.Internal
+{
+	public delegate void AdColonyAdStartEvent();
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Seltalio.Plugins.AdColony.Internal
+{
+	public class AdColonyAndroid
+	{
+		protected internal AdColonyAndroid(UIntPtr dummy)
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Seltalio.Plugins.AdColony.Internal
+{
+	public class AdColonySimulated
+	{
+		protected internal AdColonySimulated(UIntPtr dummy)
+		{
+		}
+	}
+}

@@ -1,0 +1,4 @@
+namespace Seltalio.Plugins.Chartboost.Internal
+{
+	public delegate void ChartboostLocationCallback();
+}

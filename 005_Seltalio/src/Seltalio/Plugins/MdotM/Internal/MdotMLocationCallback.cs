@@ -1,0 +1,4 @@
+namespace Seltalio.Plugins.MdotM.Internal
+{
+	public delegate void MdotMLocationCallback();
+}

@@ -1,0 +1,6 @@
+namespace TopRun
+{
+	public class FacebookProfile
+	{
+	}
+}

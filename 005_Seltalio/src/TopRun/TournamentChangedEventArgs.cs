@@ -1,0 +1,8 @@
+using System;
+
+namespace TopRun
+{
+	public class TournamentChangedEventArgs : EventArgs
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.seltalio.awards
+{
+	public class Award
+	{
+	}
+}

@@ -1,0 +1,4 @@
+using Xunit;
+
+// The phone, the engine and the plugins keep one state each per process, as on the phone.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
