@@ -33,9 +33,9 @@ public class ScrollPanelPixelPerfect : MonoBehaviour, UnityEngine.IUnitySerializ
 		var y = _transform.localPosition.y;
 
 		// Snaps y to the nearest multiple of 1/_pixelFactor. With _pixelFactor 0.5, y = 10.3 gives
-		// Round(5.15) = 5, so 10 and a delta of 0.3.
+		// Round(5.15) = 5, so 10 and a delta of -0.3.
 		var delta = Mathf.Round(y * _pixelFactor)/_pixelFactor;
-		delta = y - delta;
+		delta = delta - y;
 
 		dragPanel.MoveRelative(new Vector3(0, delta, 0));
 	}
