@@ -11,6 +11,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
+    /// An export as the engine calls it: an object handle and a block of 8-byte argument slots.
+    /// </summary>
+    internal unsafe delegate long Export(long instance, long* args);
+
+    /// <summary>
     /// Plays the phone for the tests, as the example does, and packs arguments as the engine does.
     /// </summary>
     internal static class Phone
