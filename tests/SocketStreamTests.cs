@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
 using System.Net.Security;
@@ -8,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Threading.Channels;
 using System.Threading.Tasks;
 using Seltalio.SocketsWP8;
 using UnityEngine.Internal;
@@ -124,10 +124,10 @@ namespace Tests
         [Fact]
         public void SmallReadsAreServedFromTheBufferLargeOnesStraight()
         {
-            var chunks = new BlockingCollection<byte[]>();
+            var chunks = Channel.CreateUnbounded<byte[]>();
             using (var server = new Server(null, async stream =>
             {
-                foreach (var chunk in chunks.GetConsumingEnumerable())
+                await foreach (var chunk in chunks.Reader.ReadAllAsync())
                 {
                     await stream.WriteAsync(chunk, 0, chunk.Length);
                 }
@@ -135,20 +135,18 @@ namespace Tests
             {
                 var stream = new NetworkStreamWP8("127.0.0.1", server.Port, false, 5000, 500, 8);
                 var buffer = new byte[32];
-                chunks.Add(Encoding.ASCII.GetBytes("abcdef"));
+                chunks.Writer.TryWrite(Encoding.ASCII.GetBytes("abcdef"));
                 Assert.Equal(2, stream.Read(buffer, 0, 2));
                 Assert.Equal(4, stream.Read(buffer, 2, 4));
                 Assert.Equal("abcdef", Encoding.ASCII.GetString(buffer, 0, 6));
 
-                chunks.Add(new byte[20]);
+                chunks.Writer.TryWrite(new byte[20]);
                 Assert.InRange(stream.Read(buffer, 0, 16), 9, 16);
-                chunks.CompleteAdding();
+                chunks.Writer.Complete();
                 stream.Dispose();
             }
 
-            chunks = new BlockingCollection<byte[]> { Encoding.ASCII.GetBytes("xyz") };
-            chunks.CompleteAdding();
-            using (var server = new Server(null, async stream => await stream.WriteAsync(chunks.Take(), 0, 3)))
+            using (var server = new Server(null, stream => stream.WriteAsync(Encoding.ASCII.GetBytes("xyz"), 0, 3)))
             {
                 var stream = new NetworkStreamWP8("127.0.0.1", server.Port, false, 5000, 5000, 0);
                 Assert.Equal("xyz", ReadText(stream, 3));
