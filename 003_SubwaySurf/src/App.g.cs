@@ -6,16 +6,9 @@ namespace SubwaySurf
     // whose lifecycle events reach the Application_* handlers.
     public partial class App
     {
-        private bool _contentLoaded;
 
         public void InitializeComponent()
         {
-            if (_contentLoaded)
-            {
-                return;
-            }
-            _contentLoaded = true;
-
             Resources["LocalizedStrings"] = new LocalizedStrings();
 
             var phoneApplicationService = new PhoneApplicationService();

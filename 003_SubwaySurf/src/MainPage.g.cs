@@ -7,16 +7,9 @@ namespace SubwaySurf
     public partial class MainPage
     {
         internal DrawingSurfaceBackgroundGrid DrawingSurfaceBackground;
-        private bool _contentLoaded;
 
         public void InitializeComponent()
         {
-            if (_contentLoaded)
-            {
-                return;
-            }
-            _contentLoaded = true;
-
             DrawingSurfaceBackground = new DrawingSurfaceBackgroundGrid();
             DrawingSurfaceBackground.Loaded += DrawingSurfaceBackground_Loaded;
             Content = DrawingSurfaceBackground;

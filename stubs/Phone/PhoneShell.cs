@@ -141,7 +141,7 @@ namespace Microsoft.Phone.Controls
 				var handler = NavigationFailed;
 				if (handler != null)
 				{
-					handler(this, new NavigationFailedEventArgs(source, e));
+					handler(this, new NavigationFailedEventArgs(e));
 				}
 				return;
 			}
@@ -227,7 +227,7 @@ namespace Microsoft.Phone.Controls
 		{
 			Content = page;
 			_source = source;
-			var e = new NavigationEventArgs(page, source, mode);
+			var e = new NavigationEventArgs(page, mode);
 			var handler = Navigated;
 			if (handler != null)
 			{

@@ -32,22 +32,19 @@ namespace System.Windows
 			var handler = UnhandledException;
 			if (handler != null)
 			{
-				handler(this, new ApplicationUnhandledExceptionEventArgs(exception, false));
+				handler(this, new ApplicationUnhandledExceptionEventArgs(exception));
 			}
 		}
 	}
 
 	public class ApplicationUnhandledExceptionEventArgs : EventArgs
 	{
-		public ApplicationUnhandledExceptionEventArgs(Exception ex, bool handled)
+		public ApplicationUnhandledExceptionEventArgs(Exception ex)
 		{
 			ExceptionObject = ex;
-			Handled = handled;
 		}
 
-		public Exception ExceptionObject { get; set; }
-
-		public bool Handled { get; set; }
+		public Exception ExceptionObject { get; private set; }
 	}
 
 	public class RoutedEventArgs : EventArgs
@@ -78,7 +75,6 @@ namespace System.Windows
 
 	public enum MessageBoxResult
 	{
-		None,
 		OK,
 		Cancel
 	}
@@ -177,13 +173,8 @@ namespace System.Windows.Controls
 
 	public class DrawingSurfaceBackgroundGrid : FrameworkElement
 	{
-		public object ContentProvider { get; private set; }
-
-		public object ManipulationHandler { get; private set; }
-
 		public void SetBackgroundContentProvider(object provider)
 		{
-			ContentProvider = provider;
 			var drawing = provider as IDrawingSurfaceContentProvider;
 			if (drawing != null)
 			{
@@ -193,7 +184,6 @@ namespace System.Windows.Controls
 
 		public void SetBackgroundManipulationHandler(object manipulationHandler)
 		{
-			ManipulationHandler = manipulationHandler;
 		}
 	}
 }
@@ -211,33 +201,25 @@ namespace System.Windows.Navigation
 
 	public class NavigationEventArgs : EventArgs
 	{
-		public NavigationEventArgs(object content, Uri uri, NavigationMode mode)
+		public NavigationEventArgs(object content, NavigationMode mode)
 		{
 			Content = content;
-			Uri = uri;
 			NavigationMode = mode;
 		}
 
 		public object Content { get; private set; }
-
-		public Uri Uri { get; private set; }
 
 		public NavigationMode NavigationMode { get; private set; }
 	}
 
 	public class NavigationFailedEventArgs : EventArgs
 	{
-		public NavigationFailedEventArgs(Uri uri, Exception exception)
+		public NavigationFailedEventArgs(Exception exception)
 		{
-			Uri = uri;
 			Exception = exception;
 		}
 
-		public Uri Uri { get; private set; }
-
 		public Exception Exception { get; private set; }
-
-		public bool Handled { get; set; }
 	}
 
 	public abstract class UriMapperBase

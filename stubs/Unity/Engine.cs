@@ -93,10 +93,7 @@ namespace UnityEngine
 	{
 		public RequireComponent(Type requiredComponent)
 		{
-			m_Type0 = requiredComponent;
 		}
-
-		public Type m_Type0;
 	}
 
 	public struct Vector3
@@ -115,11 +112,6 @@ namespace UnityEngine
 		public static Vector3 operator +(Vector3 a, Vector3 b)
 		{
 			return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
-		}
-
-		public override string ToString()
-		{
-			return "(" + x + ", " + y + ", " + z + ")";
 		}
 	}
 
@@ -149,10 +141,6 @@ namespace UnityEngine
 			m_Center = center;
 			m_Extents = new Vector3(size.x / 2, size.y / 2, size.z / 2);
 		}
-
-		public Vector3 center { get { return m_Center; } }
-
-		public Vector3 extents { get { return m_Extents; } }
 
 		public bool Intersects(Bounds bounds)
 		{

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's player (UnityPlayer.UnityApp), which the app shell feeds. It is
-// not the engine: it keeps what it is given, prints each call as one line, runs what is handed to
-// it in order on a thread of its own, and takes the Back key when the host says so.
+// not the engine: it keeps what it is given, prints each call that tells it something as one line,
+// runs what is handed to it in order on a thread of its own, and takes the Back key when the host
+// says so.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -19,7 +19,6 @@ namespace Windows.Foundation
 	{
 		Started,
 		Completed,
-		Canceled,
 		Error
 	}
 
@@ -55,7 +54,7 @@ namespace Windows.Foundation
 
 		public AsyncStatus Status
 		{
-			get { return !_task.IsCompleted ? AsyncStatus.Started : _task.IsFaulted ? AsyncStatus.Error : _task.IsCanceled ? AsyncStatus.Canceled : AsyncStatus.Completed; }
+			get { return !_task.IsCompleted ? AsyncStatus.Started : _task.IsFaulted ? AsyncStatus.Error : AsyncStatus.Completed; }
 		}
 
 		public Exception ErrorCode
@@ -99,9 +98,7 @@ namespace Windows.Storage.Streams
 
 	public enum InputStreamOptions
 	{
-		None = 0,
-		Partial = 1,
-		ReadAhead = 2
+		Partial = 1
 	}
 }
 
