@@ -140,6 +140,12 @@ namespace Tests
                 Assert.Equal(4, stream.Read(buffer, 2, 4));
                 Assert.Equal("abcdef", Encoding.ASCII.GetString(buffer, 0, 6));
 
+                // What is left in the buffer comes back at once, with no wait on the network.
+                chunks.Writer.TryWrite(Encoding.ASCII.GetBytes("ghij"));
+                Assert.Equal(2, stream.Read(buffer, 0, 2));
+                Assert.Equal(2, stream.Read(buffer, 2, 6));
+                Assert.Equal("ghij", Encoding.ASCII.GetString(buffer, 0, 4));
+
                 chunks.Writer.TryWrite(new byte[20]);
                 Assert.InRange(stream.Read(buffer, 0, 16), 9, 16);
                 chunks.Writer.Complete();
@@ -165,13 +171,18 @@ namespace Tests
             Assert.Equal(SocketError.ConnectionRefused, refused.SocketErrorCode);
 
             var silent = new TaskCompletionSource<bool>();
-            using (var server = new Server(null, stream => silent.Task))
+            using (var server = new Server(null, async stream => { await silent.Task; await stream.WriteAsync(Encoding.ASCII.GetBytes("late"), 0, 4); }))
             {
                 var stream = new NetworkStreamWP8("127.0.0.1", server.Port, false, 1000, 200);
                 var timedOut = Assert.Throws<IOException>(() => stream.Read(new byte[4], 0, 4));
                 Assert.Equal("Read Error", timedOut.Message);
                 Assert.Equal(SocketError.TimedOut, Assert.IsType<SocketException>(timedOut.InnerException).SocketErrorCode);
                 silent.SetResult(true);
+
+                // Bytes that arrive after a timeout go to the next read.
+                var late = new byte[4];
+                Assert.Equal(4, stream.Read(late, 0, 4));
+                Assert.Equal("late", Encoding.ASCII.GetString(late));
             }
 
             using (var server = new Server(MakeCertificate(), stream => Task.CompletedTask))

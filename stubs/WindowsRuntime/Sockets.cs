@@ -9,6 +9,7 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading;
 using System.Threading.Tasks;
 using Windows.Foundation;
 using Windows.Storage.Streams;
@@ -30,13 +31,15 @@ namespace Windows.Foundation
 	public sealed class AsyncOperation<TResult>
 	{
 		private readonly Task<TResult> _task;
+		private readonly CancellationTokenSource _cancel;
 		private readonly object _sync = new object();
 		private AsyncOperationCompletedHandler<TResult> _completed;
 		private bool _ended;
 
-		internal AsyncOperation(Task<TResult> task)
+		internal AsyncOperation(Task<TResult> task, CancellationTokenSource cancel = null)
 		{
 			_task = task;
+			_cancel = cancel;
 			task.ContinueWith(t =>
 			{
 				AsyncOperationCompletedHandler<TResult> handler;
@@ -60,6 +63,14 @@ namespace Windows.Foundation
 		public Exception ErrorCode
 		{
 			get { return _task.IsFaulted ? _task.Exception.InnerException : null; }
+		}
+
+		/// <summary>
+		/// Ends an operation that can be cancelled, the read, before it completes.
+		/// </summary>
+		public void Cancel()
+		{
+			_cancel.Cancel();
 		}
 
 		public TResult GetResults()
@@ -285,7 +296,7 @@ namespace Windows.Networking.Sockets
 		/// </summary>
 		public static readonly X509Certificate2Collection TrustedRoots = new X509Certificate2Collection();
 
-		private TcpClient _client;
+		private readonly TcpClient _client = new TcpClient();
 		private Stream _stream;
 
 		public StreamSocket()
@@ -310,11 +321,10 @@ namespace Windows.Networking.Sockets
 
 		private async Task<bool> Connect(string host, int port, bool useSsl)
 		{
-			var client = new TcpClient();
 			try
 			{
-				await client.ConnectAsync(host, port);
-				Stream stream = client.GetStream();
+				await _client.ConnectAsync(host, port);
+				Stream stream = _client.GetStream();
 				if (useSsl)
 				{
 					var hresult = 0;
@@ -329,13 +339,12 @@ namespace Windows.Networking.Sockets
 					}
 					stream = ssl;
 				}
-				_client = client;
 				_stream = stream;
 				return true;
 			}
 			catch (Exception e)
 			{
-				client.Dispose();
+				_client.Dispose();
 				throw SocketError.Failure(e);
 			}
 		}
@@ -402,10 +411,8 @@ namespace Windows.Networking.Sockets
 			{
 				_stream.Dispose();
 			}
-			if (_client != null)
-			{
-				_client.Dispose();
-			}
+			// Closing the client also ends a connect that is still running.
+			_client.Dispose();
 		}
 	}
 
@@ -424,14 +431,15 @@ namespace Windows.Networking.Sockets
 		/// </summary>
 		public AsyncOperation<IBuffer> ReadAsync(IBuffer buffer, uint count, InputStreamOptions options)
 		{
-			return new AsyncOperation<IBuffer>(Read((ArrayBuffer)buffer, (int)Math.Min(count, buffer.Capacity)));
+			var cancel = new CancellationTokenSource();
+			return new AsyncOperation<IBuffer>(Read((ArrayBuffer)buffer, (int)Math.Min(count, buffer.Capacity), cancel.Token), cancel);
 		}
 
-		private async Task<IBuffer> Read(ArrayBuffer buffer, int count)
+		private async Task<IBuffer> Read(ArrayBuffer buffer, int count, CancellationToken cancel)
 		{
 			try
 			{
-				buffer.Length = (uint)await _socket.Stream.ReadAsync(buffer.Array, buffer.Offset, count);
+				buffer.Length = (uint)await _socket.Stream.ReadAsync(buffer.Array, buffer.Offset, count, cancel);
 				return buffer;
 			}
 			catch (Exception e)

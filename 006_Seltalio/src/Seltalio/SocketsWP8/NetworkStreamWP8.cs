@@ -41,10 +41,10 @@ namespace Seltalio.SocketsWP8
                 _readBuffer = new byte[readBufferSize];
             }
 
+            var socket = new StreamSocket();
             try
             {
                 var waitHandle = new ManualResetEventSlim(false);
-                var socket = new StreamSocket();
                 var asyncAction = socket.ConnectAsync(new HostName(hostname), port.ToString(System.Globalization.NumberFormatInfo.InvariantInfo), useSsl ? SocketProtectionLevel.Ssl : SocketProtectionLevel.PlainSocket);
 
                 // Completed is assigned after the call has started. A handler assigned to an
@@ -75,6 +75,14 @@ namespace Seltalio.SocketsWP8
                 // A timeout uses the same SocketException code that the platform
                 // ConnectionTimedOut status maps to.
                 throw new SocketException((int)SocketError.TimedOut);
+            }
+            finally
+            {
+                // A connect that failed or timed out releases its socket, which also ends the connect.
+                if (_streamSocket == null)
+                {
+                    socket.Dispose();
+                }
             }
         }
 
@@ -240,7 +248,16 @@ namespace Seltalio.SocketsWP8
                     waitHandle.Set();
                 };
 
-                waitHandle.Wait(new CancellationTokenSource(_receiveTimeout).Token);
+                try
+                {
+                    waitHandle.Wait(new CancellationTokenSource(_receiveTimeout).Token);
+                }
+                catch (OperationCanceledException)
+                {
+                    // A read left running would later take bytes that the next read is waiting for.
+                    readAsync.Cancel();
+                    throw;
+                }
 
                 var status = readAsync.Status;
                 if (status == Windows.Foundation.AsyncStatus.Error)
@@ -267,7 +284,7 @@ namespace Seltalio.SocketsWP8
         }
 
         /// <summary>
-        /// Serves buffered bytes first, then performs at most one network read. The result can be
+        /// Serves buffered bytes if there are any, else performs one network read. The result can be
         /// less than count, so callers must loop.
         /// </summary>
         public override int Read(byte[] buffer, int offset, int count)
@@ -285,7 +302,8 @@ namespace Seltalio.SocketsWP8
 
                 var total = 0;
                 
-                // Hands over what is left and empties the buffer before any network read.
+                // Hands over what is left and empties the buffer. No network read follows, as the
+                // peer may send nothing more until the caller replies.
                 if (_readOffset < _readLength)
                 {
                     total = _readLength - _readOffset;
@@ -296,7 +314,7 @@ namespace Seltalio.SocketsWP8
                     count -= total;
                 }
 
-                if (count > 0)
+                if (count > 0 && total == 0)
                 {
                     // Requests at least as large as the buffer skip it and avoid a copy. With 4096
                     // bytes buffered capacity, a request for 8000 is read straight into the
@@ -399,16 +417,22 @@ namespace Seltalio.SocketsWP8
         }
 
         /// <summary>
-        /// Output is flushed before the socket is released. The null check and the reset make a
-        /// second Dispose skip both steps.
+        /// Output is flushed before the socket is released, which happens even when the flush fails.
+        /// The null check and the reset make a second Dispose skip both steps.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (_streamSocket != null)
             {
-                Flush();
-                _streamSocket.Dispose();
-                _streamSocket = null;
+                try
+                {
+                    Flush();
+                }
+                finally
+                {
+                    _streamSocket.Dispose();
+                    _streamSocket = null;
+                }
             }
 
             base.Dispose(disposing);
