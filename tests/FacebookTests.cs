@@ -73,13 +73,15 @@ namespace Tests
 
             app.RootFrame.Navigate(Reply("access_token=fresh&expires_in=3600&state=" + State()));
 
-            Assert.Equal("fresh", Finished(login).session.AccessToken);
+            var session = Finished(login).session;
+            Assert.Equal("fresh", session.AccessToken);
             Assert.IsType<MainPage>(app.RootFrame.Content);
             Assert.True(Gateway.lastOAuthResultUpdatedToken);
             Assert.Equal("fresh", EncryptedStore.Get("ATK"));
             var again = Gateway.LoginAsync();
             Assert.True(again.IsCompleted);
             Assert.Equal("fresh", again.Result.session.AccessToken);
+            Assert.Equal(session.Expires, again.Result.session.Expires);
         }
 
         [Fact]

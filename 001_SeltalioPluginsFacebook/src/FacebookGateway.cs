@@ -131,6 +131,7 @@ namespace Seltalio.Plugins.Facebook
 		public Task<LoginResult> LoginAsync()
 		{
 			LastLoginResult = null;
+			lastOAuthResultUpdatedToken = false;
 			CurrentRequest = FacebookRequest.Login;
 
 			if( _callbackHook != null || _loginCompleted != null || _fb == null )
@@ -162,6 +163,7 @@ namespace Seltalio.Plugins.Facebook
 					{
 						lastOAuthResultUpdatedToken = true;
 						_fb.AccessToken = token;
+						AccessTokenExpiry = session.Expires;
 
 						SaveToken( token, session.Expires );
 					}
