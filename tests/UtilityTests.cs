@@ -109,7 +109,7 @@ namespace Tests
             ShowBox(UtilWP8.ShowOKMessageBoxBridge, "", null);
             ShowBox(UtilWP8.ShowOKCancelMessageBoxWithCallbackBridge, "", null);
 
-            Assert.Equal("010", answers);
+            Assert.Equal("011", answers);
             Assert.Same(UnityApp.Thread, answeredOn);
         }
 

@@ -45,8 +45,8 @@ namespace Seltalio.Plugins.Utility
 				if (callback != null)
 		        {
 		            Dispatcher.InvokeOnAppThread(() => {
-				        // An OK-only box always reports "0" once dismissed.
-				        callback("0");
+				        // An OK-only box always reports "1", the OK code, once dismissed.
+				        callback("1");
 		            });
 		        }
 			});
