@@ -310,11 +310,10 @@ namespace Seltalio.SocketsWP8
                     Array.Copy(_readBuffer, _readOffset, buffer, offset, total);
                     _readOffset = 0;
                     _readLength = 0;
-                    offset += total;
-                    count -= total;
+                    return total;
                 }
 
-                if (count > 0 && total == 0)
+                if (count > 0)
                 {
                     // Requests at least as large as the buffer skip it and avoid a copy. With 4096
                     // bytes buffered capacity, a request for 8000 is read straight into the
