@@ -86,7 +86,7 @@ namespace Tests
         [Fact]
         public void FactoriesMakeANewObjectEachCall()
         {
-            var factories = new Dictionary<UnityEngine.Internal.__n0b3ddcca6940037450863792, Type>
+            var factories = new Dictionary<UnityEngine.Internal.UnityType, Type>
             {
                 { new BitStringFactory(), typeof(BitString) },
                 { new BitmapDataFactory(), typeof(BitmapData) },

@@ -195,7 +195,7 @@ namespace Tests
         [Fact]
         public void TypeIdsGiveTheStreamFactoryAndUnknownIdsZero()
         {
-            var factory = (__n0b3ddcca6940037450863792)GCHandle.FromIntPtr(UnityTypeResolver.GetUnityType(1786)).Target;
+            var factory = (UnityType)GCHandle.FromIntPtr(UnityTypeResolver.GetUnityType(1786)).Target;
             var stream = Assert.IsType<NetworkStreamWP8>(factory.CreateInstance());
             Assert.Throws<IOException>(() => stream.ReadByte());
             Assert.IsType<EmptyUnityType>(GCHandle.FromIntPtr(UnityTypeResolver.GetUnityType(1787)).Target);

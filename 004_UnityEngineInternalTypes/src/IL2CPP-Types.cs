@@ -9,7 +9,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// <para>(Windows Runtime only) Used internally by Unity.</para>
     /// </summary>
-    public sealed class ChartboostInterstitialExports : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class ChartboostInterstitialExports : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// The instance argument is a GC handle to the bridge object, and args points at
@@ -159,7 +159,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// <para>(Windows Runtime only) Used internally by Unity.</para>
     /// </summary>
-    public sealed class MdotMInterstitialExports : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class MdotMInterstitialExports : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// These exports mirror the Chartboost set one for one, but they cast to the MdotM bridge
@@ -297,7 +297,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// <para>(Windows Runtime only) Used internally by Unity.</para>
     /// </summary>
-    public sealed class MdotMAndroidFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class MdotMAndroidFactory : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// A new MdotMAndroid is built on every call, and nothing is cached, so two calls give two
@@ -313,7 +313,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// <para>(Windows Runtime only) Used internally by Unity.</para>
     /// </summary>
-    public sealed class DefaultInstanceProvider : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DefaultInstanceProvider : UnityEngine.Internal.UnityType
     {
     }
 }

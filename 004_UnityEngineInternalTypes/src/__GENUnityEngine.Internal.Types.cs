@@ -1,7 +1,7 @@
 namespace UnityEngine.Internal.Types {
     
     
-    public sealed class BitStringFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class BitStringFactory : UnityEngine.Internal.UnityType {
         
         public BitStringFactory() {
         }
@@ -14,14 +14,14 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class BitmapDataFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class BitmapDataFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::BitmapData(((nuint)(0)));
         }
     }
 
-    public sealed class ByteArrayFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ByteArrayFactory : UnityEngine.Internal.UnityType {
         
         public ByteArrayFactory() {
         }
@@ -31,35 +31,35 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class GCMPluginFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class GCMPluginFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::GCMPlugin(((nuint)(0)));
         }
     }
 
-    public sealed class JPGEncoderFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class JPGEncoderFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::JPGEncoder(((nuint)(0)));
         }
     }
 
-    public sealed class AdColonyAndroidFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AdColonyAndroidFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::Seltalio.Plugins.AdColony.Internal.AdColonyAndroid(((nuint)(0)));
         }
     }
 
-    public sealed class AdColonyIOSFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AdColonyIOSFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::Seltalio.Plugins.AdColony.Internal.AdColonyIOS(((nuint)(0)));
         }
     }
 
-    public sealed class AdColonySimulatedFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AdColonySimulatedFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::Seltalio.Plugins.AdColony.Internal.AdColonySimulated(((nuint)(0)));
@@ -70,7 +70,7 @@ namespace UnityEngine.Internal.Types {
     /// These are static bridge entry points. Each one resolves the target and its arguments from GC
     /// handles and forwards the call.
     /// </summary>
-    public sealed class AdColonyBridgeInvokers : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class AdColonyBridgeInvokers : UnityEngine.Internal.UnityType {
         
         /// <summary>
         /// instance is a GC handle to an object implementing IAdColonyPlatformBridge, and args[0]
@@ -138,14 +138,14 @@ namespace UnityEngine.Internal.Types {
         }
     }
 
-    public sealed class ChartboostAndroidFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ChartboostAndroidFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostAndroid(((nuint)(0)));
         }
     }
 
-    public sealed class ChartboostIOSFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
+    public sealed class ChartboostIOSFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
             return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostIOS(((nuint)(0)));

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine.Internal
 {
-	public class __n0b3ddcca6940037450863792
+	public class UnityType
 	{
 		/// <summary>
 		/// The engine asks a bridge type for an instance of the class that it stands for; one that

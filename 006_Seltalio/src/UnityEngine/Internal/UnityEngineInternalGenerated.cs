@@ -21,7 +21,7 @@ namespace UnityEngine.Internal
 }
 namespace UnityEngine.Internal.Types
 {
-	public sealed class NetworkStreamTypeInfo : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NetworkStreamTypeInfo : UnityEngine.Internal.UnityType
 	{
 		public override object CreateInstance()
 		{
@@ -30,7 +30,7 @@ namespace UnityEngine.Internal.Types
 		}
 	}
 
-	public sealed class EmptyUnityType : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class EmptyUnityType : UnityEngine.Internal.UnityType
 	{
 	}
 }

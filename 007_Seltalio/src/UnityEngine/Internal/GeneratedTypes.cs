@@ -36,7 +36,7 @@ namespace UnityEngine.Internal.Types
 	/// Lets engine code subscribe to IAppHooks events through handles, since events cannot be
 	/// reached as plain methods across the bridge.
 	/// </summary>
-	public sealed class AppHooksEvents : __n0b3ddcca6940037450863792
+	public sealed class AppHooksEvents : UnityType
 	{
 		/// <summary>
 		/// Method binding for: add_ApplicationActivatedHook -> (Seltalio.Plugins.Utility.IAppHooks obj, System.EventHandler`1[Microsoft.Phone.Shell.ActivatedEventArgs] value, ...)
@@ -72,7 +72,7 @@ namespace UnityEngine.Internal.Types
 	/// Same pattern as AppHooksEvents for the two main page events; each add should be paired with
 	/// a remove using the same handler handle.
 	/// </summary>
-	public sealed class MainPageHooksEvents : __n0b3ddcca6940037450863792
+	public sealed class MainPageHooksEvents : UnityType
 	{
 		/// <summary>
 		/// Method binding for: add_MainPageBackKeyPressHook -> (Seltalio.Plugins.Utility.IMainPageHooks obj, System.EventHandler`1[System.ComponentModel.CancelEventArgs] value, ...)

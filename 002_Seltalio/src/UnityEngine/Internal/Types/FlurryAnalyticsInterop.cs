@@ -11,7 +11,7 @@ namespace UnityEngine.Internal.Types
 	/// IFlurryAnalyticsNative implementation. The argument layout matches the Export methods in
 	/// Flurry.
 	/// </summary>
-	public sealed class FlurryAnalyticsInterop : __n0b3ddcca6940037450863792
+	public sealed class FlurryAnalyticsInterop : UnityType
 	{
 		static IFlurryAnalyticsNative Target (long handle)
 		{

@@ -3,7 +3,7 @@ using Seltalio.Plugins.FlurryAnalyticsWP8.Internal;
 
 namespace UnityEngine.Internal.Types
 {
-	public sealed class FlurryInstanceFactory : __n0b3ddcca6940037450863792
+	public sealed class FlurryInstanceFactory : UnityType
 	{
 		/// <summary>
 		/// Each call returns a new instance, never the shared Flurry.instance.

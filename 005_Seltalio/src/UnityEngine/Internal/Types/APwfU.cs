@@ -8,7 +8,7 @@ namespace UnityEngine.Internal.Types
     /// Forwards calls from the native runtime to an IDeviceUtilityPlatformBridge found by object
     /// handle. Query members return a handle to their result, and setters return -1.
     /// </summary>
-    public sealed class DeviceUtilityBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class DeviceUtilityBridge : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// Each member of this bridge resolves the instance handle, casts it to
@@ -216,19 +216,19 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// A bridge type with no members. Native code can look it up, but it forwards nothing.
     /// </summary>
-    public sealed class EmptyBridgeStub1 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub1 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub2 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub2 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub3 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub3 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub4 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub4 : UnityEngine.Internal.UnityType
     {
     }
 
@@ -236,7 +236,7 @@ namespace UnityEngine.Internal.Types
     /// Forwards native calls to an IVunglePlatformBridge. It covers adding and removing ad event
     /// handlers, initialization, pause and resume, and playing ads.
     /// </summary>
-    public sealed class VungleBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class VungleBridge : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// Each args entry here is an object handle, not raw data. It is resolved and cast to the
@@ -366,27 +366,27 @@ namespace UnityEngine.Internal.Types
 
     }
 
-    public sealed class EmptyBridgeStub5 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub5 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub6 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub6 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub7 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub7 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub8 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub8 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub9 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub9 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub10 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub10 : UnityEngine.Internal.UnityType
     {
     }
 
@@ -394,7 +394,7 @@ namespace UnityEngine.Internal.Types
     /// Exposes ICloneable.Clone to native code. The copy is returned as a fresh handle, so it has
     /// its own handle lifetime, separate from the source.
     /// </summary>
-    public sealed class CloneableBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class CloneableBridge : UnityEngine.Internal.UnityType
     {
         public unsafe static long InvokeClone(long instance, long* args)
         {
@@ -406,27 +406,27 @@ namespace UnityEngine.Internal.Types
 
     }
 
-    public sealed class EmptyBridgeStub11 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub11 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub12 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub12 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub13 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub13 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub14 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub14 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub15 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub15 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class GameObjectPositionWrapperProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class GameObjectPositionWrapperProxy : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// Returns the boxed default value of the type, with every field zeroed or null. The native
@@ -440,14 +440,14 @@ namespace UnityEngine.Internal.Types
         }
     }
 
-    public sealed class EmptyBridgeStub16 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub16 : UnityEngine.Internal.UnityType
     {
     }
 
     /// <summary>
     /// Provides blank boxed instances of ModelInfo to the native side.
     /// </summary>
-    public sealed class ModelInfoProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class ModelInfoProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -458,7 +458,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Provides blank boxed instances of ObjectModelInfo to the native side.
     /// </summary>
-    public sealed class ObjectModelInfoProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class ObjectModelInfoProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -469,7 +469,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Provides blank boxed instances of SubMeshInfo to the native side.
     /// </summary>
-    public sealed class SubMeshInfoProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class SubMeshInfoProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -477,26 +477,26 @@ namespace UnityEngine.Internal.Types
         }
     }
 
-    public sealed class EmptyBridgeStub17 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub17 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub18 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub18 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub19 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub19 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub20 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub20 : UnityEngine.Internal.UnityType
     {
     }
 
     /// <summary>
     /// Provides blank boxed instances of PerformanceLevelModelInfo to the native side.
     /// </summary>
-    public sealed class PerformanceLevelModelInfoProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class PerformanceLevelModelInfoProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -508,7 +508,7 @@ namespace UnityEngine.Internal.Types
     /// Provides blank boxed instances of TargetWeightPair. Its weight starts at zero until it is
     /// assigned.
     /// </summary>
-    public sealed class TargetWeightPairProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class TargetWeightPairProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -519,7 +519,7 @@ namespace UnityEngine.Internal.Types
     /// <summary>
     /// Provides blank boxed instances of PrefabSpawnInfo for the native side to populate.
     /// </summary>
-    public sealed class PrefabSpawnInfoProxy : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class PrefabSpawnInfoProxy : UnityEngine.Internal.UnityType
     {
         public override object CreateInstance()
         {
@@ -528,7 +528,7 @@ namespace UnityEngine.Internal.Types
         }
     }
 
-    public sealed class EmptyBridgeStub21 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub21 : UnityEngine.Internal.UnityType
     {
     }
 
@@ -536,7 +536,7 @@ namespace UnityEngine.Internal.Types
     /// Read-only access to an IMoveObjectActivityInitializer. Each getter reads the property at
     /// call time, so repeated calls can see different values if the object changes.
     /// </summary>
-    public sealed class MoveObjectActivityBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class MoveObjectActivityBridge : UnityEngine.Internal.UnityType
     {
         public unsafe static long InvokeGetSpeed(long instance, long* args)
         {
@@ -560,51 +560,51 @@ namespace UnityEngine.Internal.Types
 
     }
 
-    public sealed class EmptyBridgeStub22 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub22 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub23 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub23 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub24 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub24 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub25 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub25 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub26 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub26 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub27 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub27 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub28 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub28 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub29 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub29 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub30 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub30 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub31 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub31 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub32 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub32 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub33 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub33 : UnityEngine.Internal.UnityType
     {
     }
 
@@ -612,7 +612,7 @@ namespace UnityEngine.Internal.Types
     /// Forwards native calls to an IPicker. It covers subscribing to removal requests, adding the
     /// picker to a PickupManager2, per-update work and reading its spawn settings.
     /// </summary>
-    public sealed class PickerBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class PickerBridge : UnityEngine.Internal.UnityType
     {
         /// <summary>
         /// The delegate type is System.Action of PickerRemoveRequestEvent. A handle to a delegate
@@ -690,11 +690,11 @@ namespace UnityEngine.Internal.Types
 
     }
 
-    public sealed class EmptyBridgeStub34 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub34 : UnityEngine.Internal.UnityType
     {
     }
 
-    public sealed class EmptyBridgeStub35 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed class EmptyBridgeStub35 : UnityEngine.Internal.UnityType
     {
     }
 

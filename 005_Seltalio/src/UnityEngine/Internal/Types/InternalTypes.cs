@@ -18,49 +18,49 @@ namespace UnityEngine.Internal.Types
 	/// Empty proxy types only take up a place in the bridge's type list; they expose no calls of
 	/// their own.
 	/// </summary>
-	public sealed class NativeBridgeProxy01 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy01 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy02 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy02 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy03 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy03 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy04 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy04 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy05 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy05 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy06 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy06 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy07 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy07 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy08 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy08 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy09 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy09 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy10 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy10 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy11 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy11 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy12 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy12 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy13 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy13 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy14 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy14 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy15 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy15 : UnityEngine.Internal.UnityType
 	{
 	}
 	/// <summary>
@@ -68,7 +68,7 @@ namespace UnityEngine.Internal.Types
 	/// returns it to the native side as a new handle. The native caller passes that handle in again
 	/// to reach the value.
 	/// </summary>
-	public sealed class AdConstantsBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class AdConstantsBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>
@@ -141,20 +141,20 @@ namespace UnityEngine.Internal.Types
 			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Seltalio.AdConstants.Internal.IAdConstants)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).VungleAppId);
 		}
 	}
-	public sealed class NativeBridgeProxy16 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy16 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy17 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy17 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy18 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy18 : UnityEngine.Internal.UnityType
 	{
 	}
 	/// <summary>
 	/// Every call here returns -1L because the wrapped methods return nothing. The native side must
 	/// not treat that value as a handle to unwrap.
 	/// </summary>
-	public sealed class FlurryAnalyticsBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class FlurryAnalyticsBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace UnityEngine.Internal.Types
 		}
 
 	}
-	public sealed class CategoryThresholdsBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class CategoryThresholdsBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>
@@ -274,10 +274,10 @@ namespace UnityEngine.Internal.Types
 		}
 
 	}
-	public sealed class NativeBridgeProxy19 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy19 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy20 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy20 : UnityEngine.Internal.UnityType
 	{
 	}
 	/// <summary>
@@ -285,7 +285,7 @@ namespace UnityEngine.Internal.Types
 	/// field and return -1L. Nothing here validates values or checks the request's state before a
 	/// write.
 	/// </summary>
-	public sealed class RequestBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class RequestBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>
@@ -508,7 +508,7 @@ namespace UnityEngine.Internal.Types
 	/// <summary>
 	/// This is read-only: every member returns a new handle to one field of the IResponse.
 	/// </summary>
-	public sealed class ResponseBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class ResponseBridge : UnityEngine.Internal.UnityType
 	{
 
 		public static unsafe long GetCategory (long instance, long* args)
@@ -532,20 +532,20 @@ namespace UnityEngine.Internal.Types
 		}
 
 	}
-	public sealed class NativeBridgeProxy21 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy21 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy22 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy22 : UnityEngine.Internal.UnityType
 	{
 	}
-	public sealed class NativeBridgeProxy23 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy23 : UnityEngine.Internal.UnityType
 	{
 	}
 	/// <summary>
 	/// The Add and Remove calls each unwrap a handle to an InmobiCallback from the first slot and
 	/// subscribe or unsubscribe it. A handle to any other delegate type fails the cast.
 	/// </summary>
-	public sealed class InmobiPlatformBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class InmobiPlatformBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>
@@ -628,14 +628,14 @@ namespace UnityEngine.Internal.Types
 		}
 
 	}
-	public sealed class NativeBridgeProxy24 : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class NativeBridgeProxy24 : UnityEngine.Internal.UnityType
 	{
 	}
 	/// <summary>
 	/// Apart from SetTexture, this type exposes the offer only for reading: getters plus
 	/// subscribing and unsubscribing from textureChanged.
 	/// </summary>
-	public sealed class DisplayableOfferBridge : UnityEngine.Internal.__n0b3ddcca6940037450863792
+	public sealed class DisplayableOfferBridge : UnityEngine.Internal.UnityType
 	{
 
 		/// <summary>

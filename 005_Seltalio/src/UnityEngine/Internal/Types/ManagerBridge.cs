@@ -1,7 +1,7 @@
 namespace UnityEngine.Internal.Types
 {
 	// TopRun.IManager
-	public sealed class ManagerBridge : __n0b3ddcca6940037450863792
+	public sealed class ManagerBridge : UnityType
 	{
 		// Metadata: TopRun.IManager System.EventHandler`1<TopRun.PlayerInfoChangedEventArgs> playerInfoChanged
 		// Specifier: event

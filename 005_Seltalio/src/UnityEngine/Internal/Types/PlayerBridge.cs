@@ -1,7 +1,7 @@
 namespace UnityEngine.Internal.Types
 {
 	// TopRun.IPlayer
-	public sealed class PlayerBridge : __n0b3ddcca6940037450863792
+	public sealed class PlayerBridge : UnityType
 	{
 		// Metadata: System.Object facebookProfile
 		public static unsafe long GetFacebookProfile(long instance, long* args)

@@ -1,7 +1,7 @@
 namespace UnityEngine.Internal.Types
 {
 	// TopRun.IRank
-	public sealed class RankBridge : __n0b3ddcca6940037450863792
+	public sealed class RankBridge : UnityType
 	{
 		// Metadata: System.String country
 		public static unsafe long GetCountry(long instance, long* args)

@@ -1,7 +1,7 @@
 namespace UnityEngine.Internal.Types
 {
 	// TopRun.ITournament
-	public sealed class TournamentBridge : __n0b3ddcca6940037450863792
+	public sealed class TournamentBridge : UnityType
 	{
 		// Metadata: System.String country
 		public static unsafe long GetCountry(long instance, long* args)
@@ -120,14 +120,14 @@ namespace UnityEngine.Internal.Types
 	/// <summary>
 	/// Has no members besides an empty constructor, so it adds no calls to the bridge.
 	/// </summary>
-	public sealed class EmptyBridge01 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge01 : UnityType
 	{
 		public EmptyBridge01()
 		{
 		}
 	}
 	// TopRun.Internal.ITournamentPlayerManager
-	public sealed class TournamentPlayerManagerBridge : __n0b3ddcca6940037450863792
+	public sealed class TournamentPlayerManagerBridge : UnityType
 	{
 		// Metadata: TopRun.Internal.ITournamentPlayer GetPlayerByPublicKey(System.String publicKey)
 		// Specifier: abstract
@@ -138,80 +138,80 @@ namespace UnityEngine.Internal.Types
 			return global::WinRTBridge.GCHandledObjects.ObjectToGCHandle( ((global::TopRun.Internal.ITournamentPlayerManager)global::WinRTBridge.GCHandledObjects.GCHandleToObject( instance )).GetPlayerByPublicKey( global::System.Runtime.InteropServices.Marshal.PtrToStringUni( *(global::System.IntPtr*)args ) ) );
 		}
 	}
-	public sealed class EmptyBridge02 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge02 : UnityType
 	{
 		public EmptyBridge02()
 		{
 		}
 	}
-	public sealed class EmptyBridge03 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge03 : UnityType
 	{
 		public EmptyBridge03()
 		{
 		}
 	}
-	public sealed class EmptyBridge04 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge04 : UnityType
 	{
 		public EmptyBridge04()
 		{
 		}
 	}
-	public sealed class EmptyBridge05 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge05 : UnityType
 	{
 		public EmptyBridge05()
 		{
 		}
 	}
-	public sealed class EmptyBridge06 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge06 : UnityType
 	{
 		public EmptyBridge06()
 		{
 		}
 	}
-	public sealed class EmptyBridge07 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge07 : UnityType
 	{
 		public EmptyBridge07()
 		{
 		}
 	}
-	public sealed class EmptyBridge08 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge08 : UnityType
 	{
 		public EmptyBridge08()
 		{
 		}
 	}
-	public sealed class EmptyBridge09 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge09 : UnityType
 	{
 		public EmptyBridge09()
 		{
 		}
 	}
-	public sealed class EmptyBridge10 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge10 : UnityType
 	{
 		public EmptyBridge10()
 		{
 		}
 	}
-	public sealed class EmptyBridge11 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge11 : UnityType
 	{
 		public EmptyBridge11()
 		{
 		}
 	}
-	public sealed class EmptyBridge12 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge12 : UnityType
 	{
 		public EmptyBridge12()
 		{
 		}
 	}
-	public sealed class EmptyBridge13 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge13 : UnityType
 	{
 		public EmptyBridge13()
 		{
 		}
 	}
 	// UnityTest.IAssertionComponentConfigurator
-	public sealed class AssertionConfiguratorBridge : __n0b3ddcca6940037450863792
+	public sealed class AssertionConfiguratorBridge : UnityType
 	{
 		// Metadata: Component { get; }
 		public static unsafe long GetComponent(long instance, long* args)
@@ -267,7 +267,7 @@ namespace UnityEngine.Internal.Types
 		}
 	}
 	// UnityTest.ITestComponent
-	public sealed class TestComponentBridge : __n0b3ddcca6940037450863792
+	public sealed class TestComponentBridge : UnityType
 	{
 		// Metadata: System.Void EnableTest(System.Boolean enable)
 		public static unsafe long EnableTest2(long instance, long* args)
@@ -335,14 +335,14 @@ namespace UnityEngine.Internal.Types
 			return global::WinRTBridge.GCHandledObjects.ObjectToGCHandle( ((global::UnityTest.ITestComponent)global::WinRTBridge.GCHandledObjects.GCHandleToObject( instance )).ShouldSucceedOnException() );
 		}
 	}
-	public sealed class EmptyBridge14 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge14 : UnityType
 	{
 		public EmptyBridge14()
 		{
 		}
 	}
 	// UnityTest.IntegrationTestRunner.ITestRunnerCallback
-	public sealed class TestRunnerCallbackBridge : __n0b3ddcca6940037450863792
+	public sealed class TestRunnerCallbackBridge : UnityType
 	{
 		// Metadata: System.Void AllScenesFinished()
 		public static unsafe long InvokeAllScenesFinished(long instance, long* args)
@@ -384,31 +384,31 @@ namespace UnityEngine.Internal.Types
 			return -1;
 		}
 	}
-	public sealed class EmptyBridge15 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge15 : UnityType
 	{
 		public EmptyBridge15()
 		{
 		}
 	}
-	public sealed class EmptyBridge16 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge16 : UnityType
 	{
 		public EmptyBridge16()
 		{
 		}
 	}
-	public sealed class EmptyBridge17 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge17 : UnityType
 	{
 		public EmptyBridge17()
 		{
 		}
 	}
-	public sealed class EmptyBridge18 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge18 : UnityType
 	{
 		public EmptyBridge18()
 		{
 		}
 	}
-	public sealed class EmptyBridge19 : __n0b3ddcca6940037450863792
+	public sealed class EmptyBridge19 : UnityType
 	{
 		public EmptyBridge19()
 		{
