@@ -1,3 +1,4 @@
+extern alias Sockets;
 using System;
 using System.IO;
 using System.Net;
@@ -9,11 +10,12 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Channels;
 using System.Threading.Tasks;
-using Seltalio.SocketsWP8;
+using Sockets::Seltalio.SocketsWP8;
+using Sockets::UnityEngine.Internal.Types;
 using UnityEngine.Internal;
-using UnityEngine.Internal.Types;
 using StreamSocket = Windows.Networking.Sockets.StreamSocket;
 using Xunit;
+using SocketTypes = Sockets::UnityEngine.Internal.UnityTypeProvider;
 
 namespace Tests
 {
@@ -195,11 +197,11 @@ namespace Tests
         [Fact]
         public void TypeIdsGiveTheStreamFactoryAndUnknownIdsZero()
         {
-            var factory = (UnityType)GCHandle.FromIntPtr(UnityTypeResolver.GetUnityType(1786)).Target;
+            var factory = (UnityType)GCHandle.FromIntPtr(SocketTypes.GetUnityType(1786)).Target;
             var stream = Assert.IsType<NetworkStreamWP8>(factory.CreateInstance());
             Assert.Throws<IOException>(() => stream.ReadByte());
-            Assert.IsType<EmptyUnityType>(GCHandle.FromIntPtr(UnityTypeResolver.GetUnityType(1787)).Target);
-            Assert.Equal(IntPtr.Zero, UnityTypeResolver.GetUnityType(1));
+            Assert.IsType<EmptyUnityType>(GCHandle.FromIntPtr(SocketTypes.GetUnityType(1787)).Target);
+            Assert.Equal(IntPtr.Zero, SocketTypes.GetUnityType(1));
         }
 
         [Fact]

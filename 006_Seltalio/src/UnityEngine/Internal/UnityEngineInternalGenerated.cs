@@ -5,7 +5,7 @@ namespace UnityEngine.Internal
 	/// <summary>
 	/// Returns a GC handle to a new factory for the given id, or IntPtr.Zero for ids not listed.
 	/// </summary>
-	public static class UnityTypeResolver
+	public static class UnityTypeProvider
 	{
 		public static IntPtr GetUnityType(int id)
 		{
