@@ -200,7 +200,7 @@ namespace Seltalio.Plugins.Facebook
 			FacebookApiException exception = null;
 			bool wasCanceled = false;
 
-			if( AppAuthenticationHelper.IsFacebookLoginResponse( uri as Uri ) )
+			if( AppAuthenticationHelper.IsFacebookLoginResponse( uri ) )
 			{
 				session = new FacebookSession();
 				try

@@ -97,7 +97,7 @@ namespace UnityEngine.Internal.Types {
         /// array. The slot order must match Configure's parameter order.
         /// </summary>
         public static unsafe long ConfigureBridge(long instance, long* args) {
-            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).Configure(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args))), ((string[])(WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((long*)(args + 1))))));
+            ((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).Configure(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args))), ((string[])(WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(args + 1)))));
             return -1;
         }
         
@@ -106,7 +106,7 @@ namespace UnityEngine.Internal.Types {
         /// resolve the handle to read the answer.
         /// </summary>
         public static unsafe long QueryVirtualCurrencyRewardAvailable(long instance, long* args) {
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((object)(((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).IsVirtualCurrencyRewardAvailable(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args)))))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::Seltalio.Plugins.AdColony.Internal.IAdColonyPlatformBridge)(WinRTBridge.GCHandledObjects.GCHandleToObject(instance))).IsVirtualCurrencyRewardAvailable(System.Runtime.InteropServices.Marshal.PtrToStringUni(*((global::System.IntPtr*)(args)))));
         }
         
         /// <summary>

@@ -21,7 +21,7 @@ namespace UnityTest
         protected override bool Compare(object objVal)
         {
             // Throws if objVal is not a T, and also on null when T is a value type.
-            return Compare((T)((object)objVal));
+            return Compare((T)objVal);
         }
 
         public override Type[] GetAccepatbleTypesForA()

@@ -51,13 +51,13 @@ namespace UnityTest
             {
                 this.go = (SerializedStateReader.Instance.ReadUnityEngineObject() as GameObject);
             }
-            this.thisPropertyPath = (SerializedStateReader.Instance.ReadString() as string);
+            this.thisPropertyPath = SerializedStateReader.Instance.ReadString();
             this.compareToType = (ComparerBase.CompareToType)SerializedStateReader.Instance.ReadInt32();
             if (depth <= 7)
             {
                 this.other = (SerializedStateReader.Instance.ReadUnityEngineObject() as GameObject);
             }
-            this.otherPropertyPath = (SerializedStateReader.Instance.ReadString() as string);
+            this.otherPropertyPath = SerializedStateReader.Instance.ReadString();
             this.constantValueGeneric = SerializedStateReader.Instance.ReadBoolean();
             SerializedStateReader.Instance.Align();
         }
@@ -85,19 +85,19 @@ namespace UnityTest
         /// </summary>
         public unsafe static long InvokeDeserialize(long instance, long* args)
         {
-            ((BoolComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Deserialize(*(int*)(args));
+            ((BoolComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Deserialize(*(int*)(args));
             return -1L;
         }
 
         public unsafe static long InvokeRemapPPtrs(long instance, long* args)
         {
-            ((BoolComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_RemapPPtrs(*(int*)(args));
+            ((BoolComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_RemapPPtrs(*(int*)(args));
             return -1L;
         }
 
         public unsafe static long InvokeSerialize(long instance, long* args)
         {
-            ((BoolComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Serialize(*(int*)(args));
+            ((BoolComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Serialize(*(int*)(args));
             return -1L;
         }
     }

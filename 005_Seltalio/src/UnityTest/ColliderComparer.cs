@@ -65,13 +65,13 @@ namespace UnityTest
             {
                 this.go = (SerializedStateReader.Instance.ReadUnityEngineObject() as GameObject);
             }
-            this.thisPropertyPath = (SerializedStateReader.Instance.ReadString() as string);
+            this.thisPropertyPath = SerializedStateReader.Instance.ReadString();
             this.compareToType = (ComparerBase.CompareToType)SerializedStateReader.Instance.ReadInt32();
             if (depth <= 7)
             {
                 this.other = (SerializedStateReader.Instance.ReadUnityEngineObject() as GameObject);
             }
-            this.otherPropertyPath = (SerializedStateReader.Instance.ReadString() as string);
+            this.otherPropertyPath = SerializedStateReader.Instance.ReadString();
             if (depth <= 7)
             {
                 this.constantValueGeneric.Unity_Deserialize(depth + 1);
@@ -99,19 +99,19 @@ namespace UnityTest
 
         public unsafe static long InvokeDeserialize(long instance, long* args)
         {
-            ((ColliderComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Deserialize(*(int*)(args));
+            ((ColliderComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Deserialize(*(int*)(args));
             return -1L;
         }
 
         public unsafe static long InvokeRemapPPtrs(long instance, long* args)
         {
-            ((ColliderComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_RemapPPtrs(*(int*)(args));
+            ((ColliderComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_RemapPPtrs(*(int*)(args));
             return -1L;
         }
 
         public unsafe static long InvokeSerialize(long instance, long* args)
         {
-            ((ColliderComparer)(global::System.Object)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Serialize(*(int*)(args));
+            ((ColliderComparer)global::WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Unity_Serialize(*(int*)(args));
             return -1L;
         }
 

@@ -226,7 +226,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long SetContinueSessionMillis2 (long instance, long* args)
 		{
-			((Seltalio.Common.FlurryAnalytics.Internal.IFlurryAnalyticsBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetContinueSessionMillis(((long*)args)[0]);
+			((Seltalio.Common.FlurryAnalytics.Internal.IFlurryAnalyticsBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetContinueSessionMillis(args[0]);
 			return -1L;
 		}
 
@@ -421,7 +421,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long SetException (long instance, long* args)
 		{
-			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).exception = (System.Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -456,7 +456,7 @@ namespace UnityEngine.Internal.Types
 
 		public static unsafe long SetResponse (long instance, long* args)
 		{
-			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).response = (Seltalio.HTTP.IResponse)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).response = (Seltalio.HTTP.IResponse)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -472,7 +472,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long SetSimulatedRequestResults (long instance, long* args)
 		{
-			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).simulatedRequestResults = (System.Collections.Generic.IEnumerable<Seltalio.HTTP.SimulatedRequestResult>)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).simulatedRequestResults = (System.Collections.Generic.IEnumerable<Seltalio.HTTP.SimulatedRequestResult>)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -500,7 +500,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long SetUri (long instance, long* args)
 		{
-			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).uri = (System.Uri)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.HTTP.IRequest)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).uri = (System.Uri)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -554,31 +554,31 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long AddDidCacheAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCacheAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCacheAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long AddDidCompleteIncentiveHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCompleteIncentive += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCompleteIncentive += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long AddDidDismissAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didDismissAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didDismissAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long AddDidFailToLoadAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didFailToLoadAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didFailToLoadAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long AddWillShowAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).willShowAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).willShowAd += (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -599,31 +599,31 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long RemoveDidCacheAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCacheAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCacheAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long RemoveDidCompleteIncentiveHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCompleteIncentive -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didCompleteIncentive -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long RemoveDidDismissAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didDismissAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didDismissAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long RemoveDidFailToLoadAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didFailToLoadAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).didFailToLoadAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
 		public static unsafe long RemoveWillShowAdHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).willShowAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Inmobi.Internal.IInmobiPlatformBridge)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).willShowAd -= (Seltalio.Monetization.Inmobi.Internal.InmobiCallback)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -644,7 +644,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long AddTextureChangedHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).textureChanged += (System.Action)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).textureChanged += (System.Action)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -689,7 +689,7 @@ namespace UnityEngine.Internal.Types
 
 		public static unsafe long RemoveTextureChangedHandler (long instance, long* args)
 		{
-			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).textureChanged -= (System.Action)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).textureChanged -= (System.Action)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 
@@ -699,7 +699,7 @@ namespace UnityEngine.Internal.Types
 		/// </summary>
 		public static unsafe long SetTexture (long instance, long* args)
 		{
-			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).texture = (UnityEngine.Texture2D)WinRTBridge.GCHandledObjects.GCHandleToObject(((long*)args)[0]);
+			((Seltalio.Monetization.Offerwall.IDisplayableOffer)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).texture = (UnityEngine.Texture2D)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]);
 			return -1L;
 		}
 

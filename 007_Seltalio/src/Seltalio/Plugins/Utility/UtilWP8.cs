@@ -61,8 +61,7 @@ namespace Seltalio.Plugins.Utility
 		{
 			// Reads the Version attribute of the App element in the packaged manifest; throws if
 			// the file, element or attribute is missing.
-			string version = System.Xml.Linq.XDocument.Load("WMAppManifest.xml").Root.Element("App").Attribute("Version").Value;
-			return version;
+			return System.Xml.Linq.XDocument.Load("WMAppManifest.xml").Root.Element("App").Attribute("Version").Value;
 		}
 		
 		public static void RateTheApp()

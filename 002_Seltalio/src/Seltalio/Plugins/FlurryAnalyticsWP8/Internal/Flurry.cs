@@ -77,8 +77,7 @@ namespace Seltalio.Plugins.FlurryAnalyticsWP8.Internal
 			var flurryParams = new List<Parameter>(parameters.Count);
 			foreach (var pair in parameters)
 			{
-				var param = new Parameter(pair.Key, pair.Value);
-				flurryParams.Add(param);
+				flurryParams.Add(new Parameter(pair.Key, pair.Value));
 			}
 			InvokeOnUIThread.Invoke(delegate
 			{
@@ -101,8 +100,7 @@ namespace Seltalio.Plugins.FlurryAnalyticsWP8.Internal
 			var flurryParams = new List<Parameter>(parameters.Count);
 			foreach (var pair in parameters)
 			{
-				var param = new Parameter(pair.Key, pair.Value);
-				flurryParams.Add(param);
+				flurryParams.Add(new Parameter(pair.Key, pair.Value));
 			}
 			InvokeOnUIThread.Invoke(delegate
 			{
