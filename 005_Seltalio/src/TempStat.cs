@@ -1,5 +1,5 @@
 /// <summary>
-/// Up is 0 and None is 4, so a zeroed SwipeDir field still means Up.
+/// CurrentCoinsJetpack is 0, so a zeroed TempStat field reads as CurrentCoinsJetpack.
 /// </summary>
 public enum TempStat
 {
