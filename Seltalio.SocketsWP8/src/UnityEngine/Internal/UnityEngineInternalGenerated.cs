@@ -26,7 +26,7 @@ namespace UnityEngine.Internal.Types
 		public override object CreateInstance()
 		{
 			// Uses the dummy constructor, so the instance starts unconnected.
-			return new Seltalio.SocketsWP8.NetworkStreamWP8((UIntPtr) 0);
+			return new Seltalio.SocketsWP8.NetworkStreamWP8(UIntPtr.Zero);
 		}
 	}
 

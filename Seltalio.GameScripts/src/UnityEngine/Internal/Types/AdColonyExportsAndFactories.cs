@@ -10,14 +10,14 @@ namespace UnityEngine.Internal.Types {
         /// Every call builds a new object; nothing is cached between calls.
         /// </summary>
         public override object CreateInstance() {
-            return new global::BitString(((nuint)(0)));
+            return new global::BitString(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class BitmapDataFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::BitmapData(((nuint)(0)));
+            return new global::BitmapData(global::System.UIntPtr.Zero);
         }
     }
 
@@ -27,42 +27,42 @@ namespace UnityEngine.Internal.Types {
         }
         
         public override object CreateInstance() {
-            return new global::ByteArray(((nuint)(0)));
+            return new global::ByteArray(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class GCMPluginFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::GCMPlugin(((nuint)(0)));
+            return new global::GCMPlugin(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class JPGEncoderFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::JPGEncoder(((nuint)(0)));
+            return new global::JPGEncoder(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class AdColonyAndroidFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyAndroid(((nuint)(0)));
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyAndroid(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class AdColonyIOSFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyIOS(((nuint)(0)));
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonyIOS(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class AdColonySimulatedFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::Seltalio.Plugins.AdColony.Internal.AdColonySimulated(((nuint)(0)));
+            return new global::Seltalio.Plugins.AdColony.Internal.AdColonySimulated(global::System.UIntPtr.Zero);
         }
     }
 
@@ -141,14 +141,14 @@ namespace UnityEngine.Internal.Types {
     public sealed class ChartboostAndroidFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostAndroid(((nuint)(0)));
+            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostAndroid(global::System.UIntPtr.Zero);
         }
     }
 
     public sealed class ChartboostIOSFactory : UnityEngine.Internal.UnityType {
         
         public override object CreateInstance() {
-            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostIOS(((nuint)(0)));
+            return new global::Seltalio.Plugins.Chartboost.Internal.ChartboostIOS(global::System.UIntPtr.Zero);
         }
     }
 }

@@ -307,7 +307,7 @@ namespace UnityEngine.Internal.Types
         {
             // The constructor always receives a zero pointer-sized value here. Nothing from the
             // caller is passed through.
-            return new Seltalio.Plugins.MdotM.Internal.MdotMAndroid((System.UIntPtr)0u);
+            return new Seltalio.Plugins.MdotM.Internal.MdotMAndroid(System.UIntPtr.Zero);
         }
     }
     /// <summary>
